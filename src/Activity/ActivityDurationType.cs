@@ -1,0 +1,21 @@
+namespace Drarotro.Ws.P6.Activity {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/Activity/V1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum ActivityDurationType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fixed Units/Time")]
+        FixedUnitsTime,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fixed Duration and Units/Time")]
+        FixedDurationandUnitsTime,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fixed Units")]
+        FixedUnits,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Fixed Duration and Units")]
+        FixedDurationandUnits,
+    }
+}

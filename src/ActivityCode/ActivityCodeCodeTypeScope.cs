@@ -1,0 +1,15 @@
+namespace Drarotro.Ws.P6.ActivityCode {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/ActivityCode/V1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum ActivityCodeCodeTypeScope {
+        
+        Global,
+        
+        EPS,
+        
+        Project,
+    }
+}

@@ -1,0 +1,18 @@
+namespace Drarotro.Ws.P6.ActivityCodeAssignment {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/ActivityCodeAssignment/V1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum ActivityCodeAssignmentActivityCodeTypeScope {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        Global,
+        
+        EPS,
+        
+        Project,
+    }
+}

@@ -1,0 +1,45 @@
+namespace Drarotro.Ws.P6.ActivityCodeAssignment {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/ActivityCodeAssignment/V1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum ActivityCodeAssignmentFieldType {
+        
+        ActivityCodeDescription,
+        
+        ActivityCodeObjectId,
+        
+        ActivityCodeTypeName,
+        
+        ActivityCodeTypeObjectId,
+        
+        ActivityCodeTypeScope,
+        
+        ActivityCodeValue,
+        
+        ActivityId,
+        
+        ActivityName,
+        
+        ActivityObjectId,
+        
+        CreateDate,
+        
+        CreateUser,
+        
+        IsBaseline,
+        
+        IsTemplate,
+        
+        LastUpdateDate,
+        
+        LastUpdateUser,
+        
+        ProjectId,
+        
+        ProjectObjectId,
+        
+        WBSObjectId,
+    }
+}

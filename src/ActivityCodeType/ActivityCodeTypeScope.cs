@@ -1,0 +1,15 @@
+namespace Drarotro.Ws.P6.ActivityCodeType {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/ActivityCodeType/V1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum ActivityCodeTypeScope {
+        
+        Global,
+        
+        EPS,
+        
+        Project,
+    }
+}
