@@ -57,7 +57,7 @@ namespace Drarotro.Ws.P6.Stub {
 
         /// <summary>Stores each object sent, answering the new keys in order.</summary>
         public XElement Create(Request request, string type) {
-            return request.Response(request.Body.Elements().ToList().Select(e => store.Add(type, e, request.Namespace)));
+            return request.Response(request.Body.Elements(request.Name(type)).ToList().Select(e => store.Add(type, e, request.Namespace)));
         }
 
         /// <summary>The objects that match Filter, with the Fields asked for, in OrderBy order.</summary>
@@ -67,7 +67,7 @@ namespace Drarotro.Ws.P6.Stub {
 
         /// <summary>The fields sent replace those of the stored object of the same key.</summary>
         public XElement Update(Request request, string type) {
-            List<XElement> changes = request.Body.Elements().ToList();
+            List<XElement> changes = request.Body.Elements(request.Name(type)).ToList();
             foreach (XElement change in changes) {
                 store.Get(type, change);
             }

@@ -44,6 +44,11 @@ namespace Drarotro.Ws.P6.Stub {
             return list;
         }
 
+        /// <summary>Every stored object, of every type.</summary>
+        public IEnumerable<XElement> Everything {
+            get { return objects.Values.SelectMany(list => list); }
+        }
+
         public int NextObjectId() {
             return ++lastObjectId;
         }

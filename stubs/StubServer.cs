@@ -75,7 +75,8 @@ namespace Drarotro.Ws.P6.Stub {
                 status = 500;
                 answer = new XElement(Soap + "Fault",
                     new XElement("faultcode", "soap:Server"),
-                    new XElement("faultstring", e is FaultException ? e.Message : e.GetType().Name + ": " + e.Message));
+                    new XElement("faultstring", e is FaultException ? e.Message : e.GetType().Name + ": " + e.Message),
+                    new XElement("detail"));
             }
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap.NamespaceName),
                 new XElement(Soap + "Body", answer));
