@@ -9,6 +9,7 @@ namespace Drarotro.Ws.P6.Stub {
         /// <summary>The objects whose key is made of several fields instead of one ObjectId.</summary>
         public static readonly Dictionary<string, string[]> CompositeKeys = new Dictionary<string, string[]> {
             { "ActivityCodeAssignment", new[] { "ActivityObjectId", "ActivityCodeTypeObjectId" } },
+            { "ActivityOwner", new[] { "ActivityObjectId", "UserObjectId" } },
             { "ActivityPeriodActual", new[] { "FinancialPeriodObjectId", "ActivityObjectId" } },
             { "ActivityRisk", new[] { "RiskObjectId", "ActivityObjectId" } },
             { "ProjectCodeAssignment", new[] { "ProjectObjectId", "ProjectCodeTypeObjectId" } },
