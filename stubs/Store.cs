@@ -16,6 +16,8 @@ namespace Drarotro.Ws.P6.Stub {
             { "ResourceAccess", new[] { "UserObjectId", "ResourceObjectId" } },
             { "ResourceAssignmentPeriodActual", new[] { "FinancialPeriodObjectId", "ResourceAssignmentObjectId" } },
             { "ResourceCodeAssignment", new[] { "ResourceObjectId", "ResourceCodeTypeObjectId" } },
+            { "RiskImpact", new[] { "RiskObjectId", "RiskThresholdObjectId" } },
+            { "RiskMatrixThreshold", new[] { "RiskMatrixObjectId", "RiskThresholdObjectId" } },
             { "RiskResponseActionImpact", new[] { "RiskResponseActionObjectId", "RiskThresholdObjectId" } },
             { "UDFValue", new[] { "UDFTypeObjectId", "ForeignObjectId" } },
         };
