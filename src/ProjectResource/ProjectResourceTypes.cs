@@ -161,14 +161,25 @@ namespace Drarotro.Ws.P6.ProjectResource {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/ProjectResource/V1")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
-    public enum ProjectResourceResourceRequestResourceRequestCriterionProficiency {
+    public enum ProjectResourceResourceRequestResourceRequestCriterionProficiency {        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1 - Master")]
+        Item1Master,
         
-        Expert,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2 - Expert")]
+        Item2Expert,
         
-        Skilled,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3 - Skilled")]
+        Item3Skilled,
         
-        Proficient,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4 - Proficient")]
+        Item4Proficient,
         
-        Beginner,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("5 - Inexperienced")]
+        Item5Inexperienced,
     }
 }

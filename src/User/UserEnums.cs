@@ -202,22 +202,26 @@ namespace Drarotro.Ws.P6.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/WS/User/V1")]
-    public enum UserResourceRequestResourceRequestCriterionProficiency {
+    public enum UserResourceRequestResourceRequestCriterionProficiency {        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1 - Master")]
+        Item1Master,
         
         /// <remarks/>
-        Master,
+        [System.Xml.Serialization.XmlEnumAttribute("2 - Expert")]
+        Item2Expert,
         
         /// <remarks/>
-        Expert,
+        [System.Xml.Serialization.XmlEnumAttribute("3 - Skilled")]
+        Item3Skilled,
         
         /// <remarks/>
-        Skilled,
+        [System.Xml.Serialization.XmlEnumAttribute("4 - Proficient")]
+        Item4Proficient,
         
         /// <remarks/>
-        Proficient,
-        
-        /// <remarks/>
-        Inexperienced,
+        [System.Xml.Serialization.XmlEnumAttribute("5 - Inexperienced")]
+        Item5Inexperienced,
     }
     
     /// <remarks/>
