@@ -6,6 +6,7 @@ namespace Drarotro.Ws.P6.Export {
     using System.Web.Services;
     using System.ComponentModel;
     using Drarotro.Ws.P6.Export;
+    using Drarotro.Ws.P6.ProjectResourceQuantity;
 
 
     /// <remarks/>
@@ -81,6 +82,7 @@ namespace Drarotro.Ws.P6.Export {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
+    using Drarotro.Ws.P6.ProjectResourceQuantity;
     using BusinessObjectOptions = Drarotro.Ws.P6.Import.BusinessObjectOptions;
     using Drarotro.Ws.P6.Export;
     
