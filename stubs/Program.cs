@@ -7,17 +7,20 @@ namespace Drarotro.Ws.P6.Stub {
         public static int Main(string[] args) {
             int port = 8200;
             string seed = null;
+            string database = null;
             for (int i = 0; i < args.Length; i++) {
                 if (args[i] == "--port" && i + 1 < args.Length) {
                     port = int.Parse(args[++i]);
                 } else if (args[i] == "--seed" && i + 1 < args.Length) {
                     seed = args[++i];
+                } else if (args[i] == "--database" && i + 1 < args.Length) {
+                    database = args[++i];
                 } else {
-                    Console.Error.WriteLine("usage: Drarotro.Ws.P6.Stub.exe [--port N] [--seed FILE]");
+                    Console.Error.WriteLine("usage: Drarotro.Ws.P6.Stub.exe [--port N] [--seed FILE] [--database NAME]");
                     return 2;
                 }
             }
-            var server = new StubServer(port);
+            var server = new StubServer(port, database);
             if (seed != null) {
                 server.Store.Seed(seed);
             }

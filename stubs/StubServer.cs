@@ -18,9 +18,11 @@ namespace Drarotro.Ws.P6.Stub {
         readonly HttpListener listener = new HttpListener();
         readonly Operations operations;
 
-        public StubServer(int port) {
+        public StubServer(int port, string database = null) {
             Port = port == 0 ? FreePort() : port;
             Store = new Store();
+            Store.All("DatabaseInstance").Add(new XElement("DatabaseInstance",
+                new XElement("DatabaseInstanceId", Store.NextObjectId()), new XElement("DatabaseName", database ?? "stand-in")));
             operations = new Operations(Store);
             listener.Prefixes.Add("http://127.0.0.1:" + Port + ServicesPath);
         }
