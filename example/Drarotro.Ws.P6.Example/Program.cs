@@ -1,10 +1,12 @@
 // The library's example: against the services at the base URL given (by default the stand-in started on
-// port 8200), it creates an EPS, a project in it, a WBS, two activities and a relationship between them,
+// port 8200), it logs in, then creates an EPS, a project in it, a WBS, two activities and a relationship between them,
 // then reads the activities back and prints them.
 namespace Drarotro.Ws.P6.Example {
     using System;
+    using System.Net;
     using System.Web.Services.Protocols;
     using Drarotro.Ws.P6.Activity;
+    using Drarotro.Ws.P6.Authentication;
     using Drarotro.Ws.P6.EPS;
     using Drarotro.Ws.P6.Project;
     using Drarotro.Ws.P6.Relationship;
@@ -13,6 +15,10 @@ namespace Drarotro.Ws.P6.Example {
     public static class Program {
         public static int Main(string[] args) {
             string baseUrl = args.Length > 0 ? args[0] : "http://127.0.0.1:8200/p6ws/services/";
+            if (!Service<AuthenticationService>(baseUrl).Login(new Login { UserName = "example", Password = "" }).Return) {
+                Console.Error.WriteLine("login refused");
+                return 1;
+            }
 
             int eps = Service<EPSService>(baseUrl).CreateEPS(new[] { new EPS { Id = "EX", Name = "Example EPS" } })[0];
             int project = Service<ProjectService>(baseUrl).CreateProjects(new[] {
@@ -39,8 +45,11 @@ namespace Drarotro.Ws.P6.Example {
             return 0;
         }
 
+        static readonly CookieContainer Session = new CookieContainer();
+
+        /// <summary>A service at the base URL, sharing the session's cookies with the others.</summary>
         static T Service<T>(string baseUrl) where T : SoapHttpClientProtocol, new() {
-            return new T { Url = baseUrl + typeof(T).Name };
+            return new T { Url = baseUrl + typeof(T).Name, CookieContainer = Session };
         }
     }
 }

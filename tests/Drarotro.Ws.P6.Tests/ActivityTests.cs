@@ -15,14 +15,14 @@ namespace Drarotro.Ws.P6.Tests {
         public void CreatesReadsUpdatesAndDeletesActivities() {
             var service = standIn.Service<ActivityService>();
             int[] ids = service.CreateActivities(new[] {
-                new Activity { Id = "A1", Name = "Dig", ProjectObjectId = 7, ProjectObjectIdSpecified = true },
-                new Activity { Id = "A2", Name = "Pour", ProjectObjectId = 7, ProjectObjectIdSpecified = true },
+                new Activity { Id = "A1", Name = "Dig", ProjectObjectId = 424242, ProjectObjectIdSpecified = true },
+                new Activity { Id = "A2", Name = "Pour", ProjectObjectId = 424242, ProjectObjectIdSpecified = true },
             });
             Assert.Equal(2, ids.Length);
 
             Activity[] read = service.ReadActivities(new ReadActivities {
                 Field = new[] { ActivityFieldType.ObjectId, ActivityFieldType.Name },
-                Filter = "ProjectObjectId = 7 and Id like 'A%'",
+                Filter = "ProjectObjectId = 424242 and Id like 'A%'",
                 OrderBy = "Name desc",
             });
             Assert.Equal(new[] { "Pour", "Dig" }, read.Select(a => a.Name));
