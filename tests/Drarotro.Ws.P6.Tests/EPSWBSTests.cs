@@ -88,6 +88,10 @@ namespace Drarotro.Ws.P6.Tests {
             path = service.ReadActivityWBSPath(new ReadActivityWBSPath { ActivityObjectId = activity, Field = new[] { WBSFieldType.Code } });
             Assert.Equal(new[] { "W-MID", "W-TOP" }, path.Select(w => w.Code));
 
+            int copy = service.CopyWBSFromTemplate(new CopyWBSFromTemplate { ObjectId = side, TemplateWbsObjectId = mid }).ObjectId;
+            Assert.Equal(new[] { "W-LEAF", "W-MID" }, service.ReadAllWBS(new ReadAllWBS { ObjectId = copy, Field = new[] { WBSFieldType.Code }, OrderBy = "Code" }).Select(w => w.Code));
+            Assert.Equal(side, service.ReadWBS(new ReadWBS { Field = new[] { WBSFieldType.ParentObjectId }, Filter = "ObjectId = " + copy }).Single().ParentObjectId);
+
             Assert.True(service.DeleteWBS(new DeleteWBS { ObjectId = new[] { side } }).Return);
             Assert.Empty(service.ReadWBS(new ReadWBS { Field = new[] { WBSFieldType.Code }, Filter = "ObjectId = " + side }));
         }
