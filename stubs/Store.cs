@@ -133,7 +133,11 @@ namespace Drarotro.Ws.P6.Stub {
 
         /// <summary>The fields sent replace the stored ones.</summary>
         public void Update(string type, XElement changes) {
-            XElement stored = Get(type, changes);
+            Merge(Get(type, changes), changes);
+        }
+
+        /// <summary>Each field of changes takes the place of the stored field of the same name, or is added.</summary>
+        public static void Merge(XElement stored, XElement changes) {
             foreach (XElement field in changes.Elements()) {
                 XElement old = stored.Elements().FirstOrDefault(c => c.Name.LocalName == field.Name.LocalName);
                 if (old == null) {

@@ -13,9 +13,8 @@ namespace Drarotro.Ws.P6.Stub {
         /// <summary>The fields sent replace those of the one preferences object.</summary>
         XElement UpdateGlobalPreferences(Request r) {
             XElement stored = Preferences();
-            foreach (XElement field in r.Body.Elements().SelectMany(change => change.Elements()).ToList()) {
-                stored.Elements().Where(e => e.Name.LocalName == field.Name.LocalName).Remove();
-                stored.Add(new XElement(field));
+            foreach (XElement change in r.Body.Elements()) {
+                Store.Merge(stored, change);
             }
             return r.Response(new XElement(r.Name("Return"), true));
         }

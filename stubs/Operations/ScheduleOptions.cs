@@ -18,15 +18,8 @@ namespace Drarotro.Ws.P6.Stub {
                 XElement stored = store.All("ScheduleOptions").FirstOrDefault(o => (Store.Value(o, "ProjectObjectId") ?? "").Trim() == project);
                 if (stored == null) {
                     store.All("ScheduleOptions").Add(new XElement(change));
-                    continue;
-                }
-                foreach (XElement field in change.Elements()) {
-                    XElement old = stored.Elements().FirstOrDefault(c => c.Name.LocalName == field.Name.LocalName);
-                    if (old == null) {
-                        stored.Add(new XElement(field));
-                    } else {
-                        old.ReplaceWith(new XElement(field));
-                    }
+                } else {
+                    Store.Merge(stored, change);
                 }
             }
             return r.Response(new XElement(r.Name("Return"), true));
