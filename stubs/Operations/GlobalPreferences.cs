@@ -1,6 +1,5 @@
 // Stand-in for the Drarotro web services server: the GlobalPreferences service's own operations (see README).
 namespace Drarotro.Ws.P6.Stub {
-    using System.Linq;
     using System.Xml.Linq;
 
     public partial class Operations {

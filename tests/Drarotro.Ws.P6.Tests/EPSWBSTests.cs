@@ -1,5 +1,4 @@
 namespace Drarotro.Ws.P6.Tests {
-    using System.IO;
     using System.Linq;
     using Drarotro.Ws.P6.Activity;
     using Drarotro.Ws.P6.ActivityExpense;
@@ -23,11 +22,8 @@ namespace Drarotro.Ws.P6.Tests {
 
         /// <summary>A project in the store (no ProjectService here), answering its ObjectId.</summary>
         int SeedProject(string id, int? parentEPS) {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Seed><Project><Id>" + id + "</Id>"
-                + (parentEPS == null ? "" : "<ParentEPSObjectId>" + parentEPS + "</ParentEPSObjectId>") + "</Project></Seed>");
-            standIn.Server.Store.Seed(file);
-            File.Delete(file);
+            standIn.Seed("<Project><Id>" + id + "</Id>"
+                + (parentEPS == null ? "" : "<ParentEPSObjectId>" + parentEPS + "</ParentEPSObjectId>") + "</Project>");
             lock (standIn.Server.Store.Lock) {
                 return int.Parse(Store.Value(standIn.Server.Store.All("Project").Single(p => Store.Value(p, "Id") == id), "ObjectId"));
             }

@@ -1,6 +1,5 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
-    using System.IO;
     using System.Linq;
     using Drarotro.Ws.P6.ProjectCodeAssignment;
     using Drarotro.Ws.P6.ProjectIssue;
@@ -191,16 +190,8 @@ namespace Drarotro.Ws.P6.Tests {
 
         [Fact]
         public void ReadsSeededRoleTeams() {
-            string seed = Path.GetTempFileName();
-            File.WriteAllText(seed, "<Seed>"
-                + "<RoleTeam><ObjectId>4201</ObjectId><Name>Team welders</Name><Description>Shop floor</Description></RoleTeam>"
-                + "<RoleTeam><ObjectId>4202</ObjectId><Name>Team riggers</Name><Description>Yard</Description></RoleTeam>"
-                + "</Seed>");
-            try {
-                standIn.Server.Store.Seed(seed);
-            } finally {
-                File.Delete(seed);
-            }
+            standIn.Seed("<RoleTeam><ObjectId>4201</ObjectId><Name>Team welders</Name><Description>Shop floor</Description></RoleTeam>"
+                + "<RoleTeam><ObjectId>4202</ObjectId><Name>Team riggers</Name><Description>Yard</Description></RoleTeam>");
             RoleTeam[] teams = standIn.Service<RoleTeamService>().ReadRoleTeams(new ReadRoleTeams {
                 Field = new[] { RoleTeamFieldType.ObjectId, RoleTeamFieldType.Description }, Filter = "Name like 'Team %'", OrderBy = "Name",
             });

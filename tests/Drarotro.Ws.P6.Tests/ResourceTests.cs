@@ -1,6 +1,5 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
-    using System.IO;
     using System.Linq;
     using Drarotro.Ws.P6.Activity;
     using Drarotro.Ws.P6.Resource;
@@ -26,13 +25,6 @@ namespace Drarotro.Ws.P6.Tests {
         /// <summary>An id no other object of the stand-in has, for fields that point at objects the test doesn't create.</summary>
         int FreshId() {
             return standIn.Server.Store.NextObjectId();
-        }
-
-        void Seed(string objects) {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<Seed>" + objects + "</Seed>");
-            standIn.Server.Store.Seed(path);
-            File.Delete(path);
         }
 
         [Fact]
@@ -84,7 +76,7 @@ namespace Drarotro.Ws.P6.Tests {
         [Fact]
         public void CreatesReadsUpdatesDeletesAndReadsByWBSResourceAssignments() {
             int top = FreshId(), below = FreshId(), beside = FreshId();
-            Seed("<WBS><ObjectId>" + top + "</ObjectId></WBS>"
+            standIn.Seed("<WBS><ObjectId>" + top + "</ObjectId></WBS>"
                 + "<WBS><ObjectId>" + below + "</ObjectId><ParentObjectId>" + top + "</ParentObjectId></WBS>"
                 + "<WBS><ObjectId>" + beside + "</ObjectId></WBS>");
             int[] activities = standIn.Service<ActivityService>().CreateActivities(new[] {
@@ -240,7 +232,7 @@ namespace Drarotro.Ws.P6.Tests {
         [Fact]
         public void ReadsSeededResourceHours() {
             int resource = FreshId(), first = FreshId(), second = FreshId();
-            Seed("<ResourceHour><ObjectId>" + first + "</ObjectId><ResourceObjectId>" + resource + "</ResourceObjectId>"
+            standIn.Seed("<ResourceHour><ObjectId>" + first + "</ObjectId><ResourceObjectId>" + resource + "</ResourceObjectId>"
                 + "<Date>2024-05-06T00:00:00</Date><ApprovedHours>8</ApprovedHours><Status>Approved</Status></ResourceHour>"
                 + "<ResourceHour><ObjectId>" + second + "</ObjectId><ResourceObjectId>" + resource + "</ResourceObjectId>"
                 + "<Date>2024-05-07T00:00:00</Date><ApprovedHours>3.5</ApprovedHours><Status>Submitted</Status></ResourceHour>");

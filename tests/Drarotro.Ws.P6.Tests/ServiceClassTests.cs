@@ -1,6 +1,5 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
-    using System.IO;
     using System.Linq;
     using Drarotro.Ws.P6.ActivityCodeType;
     using Drarotro.Ws.P6.ActivityOwner;
@@ -104,7 +103,7 @@ namespace Drarotro.Ws.P6.Tests {
 
         [Fact]
         public void ActivityStepTemplatesFromTheSeedFile() {
-            Seed("<ActivityStepTemplate><ObjectId>8101</ObjectId><Name>Pour slab</Name><StepCount>2</StepCount></ActivityStepTemplate>"
+            standIn.Seed("<ActivityStepTemplate><ObjectId>8101</ObjectId><Name>Pour slab</Name><StepCount>2</StepCount></ActivityStepTemplate>"
                 + "<ActivityStepTemplate><ObjectId>8102</ObjectId><Name>Frame walls</Name><StepCount>3</StepCount></ActivityStepTemplate>");
             ActivityStepTemplate[] read = standIn.Service<ActivityStepTemplateService>().ReadActivityStepTemplates(new ReadActivityStepTemplates {
                 Field = new[] { ActivityStepTemplateFieldType.Name, ActivityStepTemplateFieldType.StepCount }, Filter = "ObjectId in (8101, 8102) and StepCount > 2" });
@@ -115,7 +114,7 @@ namespace Drarotro.Ws.P6.Tests {
 
         [Fact]
         public void ActivityStepTemplateItemsFromTheSeedFile() {
-            Seed("<ActivityStepTemplateItem><ActivityStepTemplateObjectId>8201</ActivityStepTemplateObjectId><Name>Set forms</Name><SequenceNumber>2</SequenceNumber><Weight>1.5</Weight></ActivityStepTemplateItem>"
+            standIn.Seed("<ActivityStepTemplateItem><ActivityStepTemplateObjectId>8201</ActivityStepTemplateObjectId><Name>Set forms</Name><SequenceNumber>2</SequenceNumber><Weight>1.5</Weight></ActivityStepTemplateItem>"
                 + "<ActivityStepTemplateItem><ActivityStepTemplateObjectId>8201</ActivityStepTemplateObjectId><Name>Lay rebar</Name><SequenceNumber>1</SequenceNumber><Weight>2</Weight></ActivityStepTemplateItem>");
             ActivityStepTemplateItem[] read = standIn.Service<ActivityStepTemplateItemService>().ReadActivityStepTemplateItems(new ReadActivityStepTemplateItems {
                 Field = new[] { ActivityStepTemplateItemFieldType.Name, ActivityStepTemplateItemFieldType.Weight },
@@ -127,13 +126,6 @@ namespace Drarotro.Ws.P6.Tests {
         static ActivityOwner Owner(int activity, int user, bool? flagged) {
             return new ActivityOwner { ActivityObjectId = activity, ActivityObjectIdSpecified = true, UserObjectId = user, UserObjectIdSpecified = true,
                 IsActivityFlagged = flagged, IsActivityFlaggedSpecified = flagged.HasValue };
-        }
-
-        void Seed(string objects) {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Seed>" + objects + "</Seed>");
-            standIn.Server.Store.Seed(file);
-            File.Delete(file);
         }
 
         /// <summary>Creates two objects named through the field, reads them back by a Filter with only that field,

@@ -1,6 +1,5 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
-    using System.IO;
     using System.Linq;
     using System.Net;
     using System.Web.Services.Protocols;
@@ -95,13 +94,8 @@ namespace Drarotro.Ws.P6.Tests {
 
         [Fact]
         public void TimesheetAuditsFromTheSeedFile() {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Seed>"
-                + "<TimesheetAudit><ObjectId>9401</ObjectId><ResourceName>Ann</ResourceName><ProjectHours>32</ProjectHours><TimesheetStatus>Submitted</TimesheetStatus></TimesheetAudit>"
-                + "<TimesheetAudit><ObjectId>9402</ObjectId><ResourceName>Ann</ResourceName><ProjectHours>40</ProjectHours><TimesheetStatus>Resource Manager Approved</TimesheetStatus></TimesheetAudit>"
-                + "</Seed>");
-            standIn.Server.Store.Seed(file);
-            File.Delete(file);
+            standIn.Seed("<TimesheetAudit><ObjectId>9401</ObjectId><ResourceName>Ann</ResourceName><ProjectHours>32</ProjectHours><TimesheetStatus>Submitted</TimesheetStatus></TimesheetAudit>"
+                + "<TimesheetAudit><ObjectId>9402</ObjectId><ResourceName>Ann</ResourceName><ProjectHours>40</ProjectHours><TimesheetStatus>Resource Manager Approved</TimesheetStatus></TimesheetAudit>");
 
             TimesheetAudit[] read = standIn.Service<TimesheetAuditService>().ReadTimesheetAudits(new ReadTimesheetAudits {
                 Field = new[] { TimesheetAuditFieldType.ProjectHours, TimesheetAuditFieldType.TimesheetStatus },

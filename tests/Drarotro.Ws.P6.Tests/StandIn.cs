@@ -1,5 +1,6 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
+    using System.IO;
     using System.Web.Services.Protocols;
     using Drarotro.Ws.P6.Stub;
     using Xunit;
@@ -18,6 +19,17 @@ namespace Drarotro.Ws.P6.Tests {
             var service = new T();
             service.Url = Server.UrlOf(typeof(T).Name);
             return service;
+        }
+
+        /// <summary>Loads objects into the stand-in's store as its seed file does; objects is the XML of the seed's elements.</summary>
+        public void Seed(string objects) {
+            string file = Path.GetTempFileName();
+            try {
+                File.WriteAllText(file, "<Seed>" + objects + "</Seed>");
+                Server.Store.Seed(file);
+            } finally {
+                File.Delete(file);
+            }
         }
 
         public void Dispose() {

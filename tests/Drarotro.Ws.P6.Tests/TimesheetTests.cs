@@ -1,5 +1,4 @@
 namespace Drarotro.Ws.P6.Tests {
-    using System.IO;
     using System.Linq;
     using Drarotro.Ws.P6.Timesheet;
     using Drarotro.Ws.P6.TimesheetPeriod;
@@ -13,23 +12,11 @@ namespace Drarotro.Ws.P6.Tests {
             this.standIn = standIn;
         }
 
-        void Seed(string xml) {
-            string path = Path.GetTempFileName();
-            try {
-                File.WriteAllText(path, xml);
-                standIn.Server.Store.Seed(path);
-            } finally {
-                File.Delete(path);
-            }
-        }
-
         [Fact]
         public void ReadsTheSeededTimesheets() {
-            Seed("<Seed>"
-                + "<Timesheet><ResourceObjectId>7301</ResourceObjectId><TimesheetPeriodObjectId>2</TimesheetPeriodObjectId><Status>Submitted</Status></Timesheet>"
+            standIn.Seed("<Timesheet><ResourceObjectId>7301</ResourceObjectId><TimesheetPeriodObjectId>2</TimesheetPeriodObjectId><Status>Submitted</Status></Timesheet>"
                 + "<Timesheet><ResourceObjectId>7301</ResourceObjectId><TimesheetPeriodObjectId>1</TimesheetPeriodObjectId><Status>Approved</Status><Notes>ok</Notes></Timesheet>"
-                + "<Timesheet><ResourceObjectId>7302</ResourceObjectId><TimesheetPeriodObjectId>1</TimesheetPeriodObjectId><Status>Active</Status></Timesheet>"
-                + "</Seed>");
+                + "<Timesheet><ResourceObjectId>7302</ResourceObjectId><TimesheetPeriodObjectId>1</TimesheetPeriodObjectId><Status>Active</Status></Timesheet>");
 
             Timesheet[] read = standIn.Service<TimesheetService>().ReadTimesheets(new ReadTimesheets {
                 Field = new[] { TimesheetFieldType.TimesheetPeriodObjectId, TimesheetFieldType.Status },
@@ -43,10 +30,8 @@ namespace Drarotro.Ws.P6.Tests {
 
         [Fact]
         public void ReadsTheSeededTimesheetPeriods() {
-            Seed("<Seed>"
-                + "<TimesheetPeriod><StartDate>2026-03-09T00:00:00</StartDate><EndDate>2026-03-15T00:00:00</EndDate><CreateUser>tsp-test</CreateUser></TimesheetPeriod>"
-                + "<TimesheetPeriod><StartDate>2026-03-02T00:00:00</StartDate><EndDate>2026-03-08T00:00:00</EndDate><CreateUser>tsp-test</CreateUser></TimesheetPeriod>"
-                + "</Seed>");
+            standIn.Seed("<TimesheetPeriod><StartDate>2026-03-09T00:00:00</StartDate><EndDate>2026-03-15T00:00:00</EndDate><CreateUser>tsp-test</CreateUser></TimesheetPeriod>"
+                + "<TimesheetPeriod><StartDate>2026-03-02T00:00:00</StartDate><EndDate>2026-03-08T00:00:00</EndDate><CreateUser>tsp-test</CreateUser></TimesheetPeriod>");
 
             TimesheetPeriod[] read = standIn.Service<TimesheetPeriodService>().ReadTimesheetPeriods(new ReadTimesheetPeriods {
                 Field = new[] { TimesheetPeriodFieldType.ObjectId, TimesheetPeriodFieldType.StartDate, TimesheetPeriodFieldType.EndDate },
