@@ -89,6 +89,22 @@ namespace Drarotro.Ws.P6.Stub {
             return Done(request);
         }
 
+        /// <summary>Removes the objects of the keys sent; those in a DeleteWithReplacement must exist, and hand every
+        /// field that names them (a field that links does, by its object's type and its name) over to the replacement.</summary>
+        public XElement DeleteWithReplacement(Request request, string type, System.Func<string, string, bool> links) {
+            foreach (XElement replaced in request.Body.Elements(request.Name("DeleteWithReplacement"))) {
+                string replacement = replaced.Element(request.Name("ReplacementObjectId")).Value;
+                var ids = replaced.Elements(request.Name("ObjectId")).Select(e => e.Value).ToList();
+                ids.ForEach(id => store.Get(type, id));
+                foreach (XElement field in store.Everything.SelectMany(o => o.Elements())
+                    .Where(f => links(f.Parent.Name.LocalName, f.Name.LocalName) && ids.Contains(f.Value)).ToList()) {
+                    field.Value = replacement;
+                }
+                ids.ForEach(id => store.Remove(type, new XElement("ObjectId", id)));
+            }
+            return Delete(request, type);
+        }
+
         /// <summary>Each object asked for and its parents, up to the root.</summary>
         public XElement ReadPath(Request request, string type) {
             return request.Response(request.Answer(request.Values("ObjectId").SelectMany(id => store.Path(type, id)).ToList()));

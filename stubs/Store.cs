@@ -136,8 +136,11 @@ namespace Drarotro.Ws.P6.Stub {
             Merge(Get(type, changes), changes);
         }
 
-        /// <summary>Each field of changes takes the place of the stored field of the same name, or is added.</summary>
+        /// <summary>Each field (and attribute) of changes takes the place of the stored one of the same name, or is added.</summary>
         public static void Merge(XElement stored, XElement changes) {
+            foreach (XAttribute attribute in changes.Attributes().Where(a => !a.IsNamespaceDeclaration)) {
+                stored.SetAttributeValue(attribute.Name, attribute.Value);
+            }
             foreach (XElement field in changes.Elements()) {
                 XElement old = stored.Elements().FirstOrDefault(c => c.Name.LocalName == field.Name.LocalName);
                 if (old == null) {
@@ -173,13 +176,13 @@ namespace Drarotro.Ws.P6.Stub {
             }
         }
 
-        /// <summary>A copy of an object in the given namespace, with only the fields asked for (all where none are).</summary>
+        /// <summary>A copy of an object in the given namespace, with its attributes and only the fields asked for (all where none are).</summary>
         public static XElement Select(XElement obj, string[] fields, XNamespace ns) {
             IEnumerable<XElement> kept = obj.Elements();
             if (fields != null && fields.Length > 0) {
                 kept = kept.Where(e => fields.Contains(e.Name.LocalName));
             }
-            return new XElement(ns + obj.Name.LocalName, kept.Select(e => Renamed(e, ns)));
+            return new XElement(ns + obj.Name.LocalName, obj.Attributes().Where(a => !a.IsNamespaceDeclaration), kept.Select(e => Renamed(e, ns)));
         }
 
         static XElement Renamed(XElement e, XNamespace ns) {

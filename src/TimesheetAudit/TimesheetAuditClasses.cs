@@ -9,9 +9,6 @@ namespace Drarotro.Ws.P6.TimesheetAudit {
     public enum TimesheetAuditFieldType {
         
         /// <remarks/>
-        TimesheetAudit,
-        
-        /// <remarks/>
         ApproverUserName,
         
         /// <remarks/>

@@ -20,18 +20,10 @@ namespace Drarotro.Ws.P6.Stub {
             return Update(r, "Calendar");
         }
 
-        /// <summary>Removes the calendars; those deleted with a replacement hand their users over to it.</summary>
+        /// <summary>Removes the calendars; those deleted with a replacement hand every field that names them
+        /// (…CalendarObjectId) over to it.</summary>
         XElement DeleteCalendars(Request r) {
-            foreach (XElement replaced in r.Body.Elements(r.Name("DeleteWithReplacement"))) {
-                string replacement = replaced.Element(r.Name("ReplacementObjectId")).Value;
-                var ids = replaced.Elements(r.Name("ObjectId")).Select(e => e.Value).ToList();
-                ids.ForEach(id => store.Get("Calendar", id));
-                foreach (XElement user in store.Everything.Where(o => ids.Contains(Store.Value(o, "CalendarObjectId"))).ToList()) {
-                    Store.Set(user, "CalendarObjectId", replacement);
-                }
-                ids.ForEach(id => store.Remove("Calendar", new XElement("ObjectId", id)));
-            }
-            return Delete(r, "Calendar");
+            return DeleteWithReplacement(r, "Calendar", (type, field) => field.EndsWith("CalendarObjectId", System.StringComparison.Ordinal));
         }
     }
 }

@@ -8,8 +8,7 @@ namespace Drarotro.Ws.P6.Stub {
     using System.Xml.Linq;
 
     public partial class Operations {
-        /// <summary>A copy of the project under EPSObjectId; with CopyActivities its WBS and activities come along,
-        /// with CopyRelationships the relationships between the copied activities, with CopyProjectNotes its notes.</summary>
+        /// <summary>A copy of the project under EPSObjectId, with what the flags ask for (see CopyProjectContents).</summary>
         XElement CopyProject(Request r) {
             return r.Response(new XElement(r.Name("ObjectId"), CopyOfProject(r, null)));
         }
@@ -29,7 +28,7 @@ namespace Drarotro.Ws.P6.Stub {
             string id = r.Value("ObjectId");
             XElement reflection = AddCopy("Project", store.Get("Project", id), "SourceProjectObjectId", id);
             string newId = Store.Value(reflection, "ObjectId");
-            CopyProjectContents(id, newId, true, true, true);
+            CopyProjectContents(id, newId, flag => true);
             return r.Response(new XElement(r.Name("ObjectId"), newId));
         }
 
@@ -38,7 +37,7 @@ namespace Drarotro.Ws.P6.Stub {
             string id = r.Value("ObjectId");
             XElement baseline = AddCopy("BaselineProject", store.Get("Project", id), "OriginalProjectObjectId", id);
             string newId = Store.Value(baseline, "ObjectId");
-            CopyProjectContents(id, newId, true, true, true);
+            CopyProjectContents(id, newId, flag => true);
             return r.Response(new XElement(r.Name("ObjectId"), newId));
         }
 
@@ -49,7 +48,7 @@ namespace Drarotro.Ws.P6.Stub {
             string sourceId = r.Value("BaselineObjectId");
             XElement baseline = AddCopy("BaselineProject", store.Get("BaselineProject", sourceId), "OriginalProjectObjectId", projectId);
             string newId = Store.Value(baseline, "ObjectId");
-            CopyProjectContents(sourceId, newId, true, true, true);
+            CopyProjectContents(sourceId, newId, flag => true);
             return r.Response(new XElement(r.Name("ObjectId"), newId));
         }
 
@@ -118,16 +117,26 @@ namespace Drarotro.Ws.P6.Stub {
                 Store.Set(copy, "IsTemplate", template.Value ? "true" : "false");
             }
             string newId = Store.Value(copy, "ObjectId");
-            CopyProjectContents(id, newId, r.Flag("CopyActivities"), r.Flag("CopyRelationships"), r.Flag("CopyProjectNotes"));
+            CopyProjectContents(id, newId, r.Flag);
             return newId;
         }
 
-        /// <summary>Copies what project (or baseline) from holds into to: its WBS and activities, the relationships
-        /// between the copied activities, its notes.</summary>
-        void CopyProjectContents(string from, string to, bool activities, bool relationships, bool notes) {
+        /// <summary>The flags of CopyProject, and the objects of a project (by ProjectObjectId) each copies.</summary>
+        static readonly string[][] ProjectObjectCopies = {
+            new[] { "CopyProjectNotes", "ProjectNote" },
+            new[] { "CopyRisks", "Risk" },
+            new[] { "CopyIssuesThresholds", "ProjectIssue" },
+            new[] { "CopyIssuesThresholds", "ProjectThreshold" },
+            new[] { "CopyProjectDocuments", "Document" },
+        };
+
+        /// <summary>Copies what project (or baseline) from holds into to, as the flags ask: with CopyActivities its WBS
+        /// and activities, with the objects of each activity that CopyActivity copies; with CopyRelationships the
+        /// relationships between the copied activities; and the objects of ProjectObjectCopies.</summary>
+        void CopyProjectContents(string from, string to, Func<string, bool> copies) {
             var wbsIds = new Dictionary<string, string> { { from, to } };
             var activityIds = new Dictionary<string, string>();
-            if (activities) {
+            if (copies("CopyActivities")) {
                 var wbsCopies = new List<XElement>();
                 foreach (XElement wbs in store.All("WBS").Where(w => Store.Value(w, "ProjectObjectId") == from).ToList()) {
                     XElement copy = AddCopy("WBS", wbs, "ProjectObjectId", to);
@@ -141,9 +150,10 @@ namespace Drarotro.Ws.P6.Stub {
                     XElement copy = AddCopy("Activity", activity, "ProjectObjectId", to);
                     Relink(copy, "WBSObjectId", wbsIds);
                     activityIds[Store.Value(activity, "ObjectId")] = Store.Value(copy, "ObjectId");
+                    CopyActivityObjects(copies, Store.Value(activity, "ObjectId"), copy);
                 }
             }
-            if (relationships) {
+            if (copies("CopyRelationships")) {
                 foreach (XElement relationship in store.All("Relationship").Where(l => activityIds.ContainsKey(Store.Value(l, "PredecessorActivityObjectId") ?? "")
                     && activityIds.ContainsKey(Store.Value(l, "SuccessorActivityObjectId") ?? "")).ToList()) {
                     XElement copy = AddCopy("Relationship", relationship, "PredecessorActivityObjectId", activityIds[Store.Value(relationship, "PredecessorActivityObjectId")]);
@@ -152,9 +162,11 @@ namespace Drarotro.Ws.P6.Stub {
                     Relink(copy, "SuccessorProjectObjectId", wbsIds);
                 }
             }
-            if (notes) {
-                foreach (XElement note in store.All("ProjectNote").Where(n => Store.Value(n, "ProjectObjectId") == from).ToList()) {
-                    Relink(AddCopy("ProjectNote", note, "ProjectObjectId", to), "WBSObjectId", wbsIds);
+            foreach (string[] kind in ProjectObjectCopies.Where(k => copies(k[0]))) {
+                foreach (XElement obj in store.All(kind[1]).Where(o => Store.Value(o, "ProjectObjectId") == from).ToList()) {
+                    XElement copy = AddCopy(kind[1], obj, "ProjectObjectId", to);
+                    Relink(copy, "WBSObjectId", wbsIds);
+                    Relink(copy, "ActivityObjectId", activityIds);
                 }
             }
         }

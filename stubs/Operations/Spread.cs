@@ -72,15 +72,17 @@ namespace Drarotro.Ws.P6.Stub {
             foreach (XElement spread in spreads) {
                 store.Get("ResourceAssignment", Store.Value(spread, "ResourceAssignmentObjectId"));
             }
+            var values = new List<XElement>();
             foreach (XElement spread in spreads) {
                 foreach (XElement period in spread.Elements(r.Name("Period"))) {
                     Tuple<DateTime, DateTime> span = PeriodAt(r.Value("PeriodType"), Day(Store.Value(period, "StartDate")));
-                    store.All(SpreadPeriodValues).Add(new XElement(SpreadPeriodValues,
+                    values.Add(new XElement(SpreadPeriodValues,
                         new XElement("ResourceAssignmentObjectId", Store.Value(spread, "ResourceAssignmentObjectId")),
                         new XElement("StartDate", span.Item1), new XElement("EndDate", span.Item2),
                         period.Elements().Where(e => e.Name.LocalName != "StartDate").Select(e => new XElement(e.Name.LocalName, e.Value))));
                 }
             }
+            store.All(SpreadPeriodValues).AddRange(values);
             return Done(r);
         }
 
@@ -146,7 +148,8 @@ namespace Drarotro.Ws.P6.Stub {
         }
 
         /// <summary>An object's value of a field on a day: the stored total over the days of its start to finish, or,
-        /// for an assignment, the latest period values sent for a period holding the day, over that period's days.</summary>
+        /// for an assignment, the latest period values sent for a period holding the day, over the days of that period
+        /// that the assignment covers.</summary>
         Func<string, DateTime, double> Daily(XElement obj) {
             List<XElement> sent = obj.Name.LocalName != "ResourceAssignment" ? new List<XElement>()
                 : store.All(SpreadPeriodValues).Where(s => Store.Value(s, "ResourceAssignmentObjectId") == Store.Value(obj, "ObjectId")).Reverse().ToList();
@@ -154,7 +157,12 @@ namespace Drarotro.Ws.P6.Stub {
             return (field, day) => {
                 XElement values = sent.FirstOrDefault(s => Day(Store.Value(s, "StartDate")) <= day && day <= Day(Store.Value(s, "EndDate")) && FieldOf(s, field) != null);
                 if (values != null) {
-                    return Number(FieldOf(values, field)) / ((Day(Store.Value(values, "EndDate")) - Day(Store.Value(values, "StartDate"))).Days + 1);
+                    DateTime first = Day(Store.Value(values, "StartDate")), last = Day(Store.Value(values, "EndDate"));
+                    if (start != null && finish != null && Day(start) <= last && Day(finish) >= first) {
+                        first = Later(first, Day(start));
+                        last = Earlier(last, Day(finish));
+                    }
+                    return day < first || day > last ? 0 : Number(FieldOf(values, field)) / ((last - first).Days + 1);
                 }
                 if (start == null || finish == null || day < Day(start) || day > Day(finish)) {
                     return 0;

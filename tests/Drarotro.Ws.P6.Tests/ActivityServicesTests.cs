@@ -10,9 +10,11 @@ namespace Drarotro.Ws.P6.Tests {
     using Drarotro.Ws.P6.ActivityNote;
     using Drarotro.Ws.P6.ActivityPeriodActual;
     using Drarotro.Ws.P6.ActivityRisk;
+    using Drarotro.Ws.P6.ActivityStep;
     using Drarotro.Ws.P6.Calendar;
     using Drarotro.Ws.P6.DocumentStatusCode;
     using Drarotro.Ws.P6.EPSNote;
+    using Drarotro.Ws.P6.ResourceAssignment;
     using Xunit;
 
     /// <summary>The services around activities, each through its real proxy on the stand-in.</summary>
@@ -207,6 +209,31 @@ namespace Drarotro.Ws.P6.Tests {
             Assert.Equal(1201, copied.ProjectObjectId);
             Assert.Equal("check", notes.ReadActivityNotes(new ReadActivityNotes { Field = new[] { ActivityNoteFieldType.Note }, Filter = "ActivityObjectId = " + copy }).Single().Note);
             Assert.Empty(expenses.ReadActivityExpenses(new ReadActivityExpenses { Field = new[] { ActivityExpenseFieldType.ExpenseItem }, Filter = "ActivityObjectId = " + copy }));
+        }
+
+        [Fact]
+        public void CopyActivityBringsAssignmentsAndStepsIntoTheTargetProjectAndWBS() {
+            var activities = standIn.Service<ActivityService>();
+            var assignments = standIn.Service<ResourceAssignmentService>();
+            var steps = standIn.Service<ActivityStepService>();
+            int source = activities.CreateActivities(new[] { new Activity { Id = "SRC2", ProjectObjectId = 1202, ProjectObjectIdSpecified = true, WBSObjectId = 1203, WBSObjectIdSpecified = true } })[0];
+            assignments.CreateResourceAssignments(new[] { new ResourceAssignment { ActivityObjectId = source, ActivityObjectIdSpecified = true,
+                ProjectObjectId = 1202, ProjectObjectIdSpecified = true, WBSObjectId = 1203, WBSObjectIdSpecified = true, ResourceObjectId = 1204, ResourceObjectIdSpecified = true } });
+            steps.CreateActivitySteps(new[] { new ActivityStep { Name = "Inspect", ActivityObjectId = source, ActivityObjectIdSpecified = true, ProjectObjectId = 1202, ProjectObjectIdSpecified = true } });
+
+            int copy = activities.CopyActivity(new CopyActivity {
+                ObjectId = source, TargetProjectObjectId = 1205, TargetProjectObjectIdSpecified = true, TargetWBSObjectId = 1206, TargetWBSObjectIdSpecified = true,
+                TargetActivityId = "DST2", CopyResourceAndRoleAssignments = true, CopyResourceAndRoleAssignmentsSpecified = true,
+                CopyActivitySteps = true, CopyActivityStepsSpecified = true }).ObjectId;
+
+            ResourceAssignment assignment = assignments.ReadResourceAssignments(new ReadResourceAssignments {
+                Field = new[] { ResourceAssignmentFieldType.ResourceObjectId, ResourceAssignmentFieldType.ProjectObjectId, ResourceAssignmentFieldType.WBSObjectId },
+                Filter = "ActivityObjectId = " + copy }).Single();
+            Assert.Equal(new int?[] { 1204, 1205, 1206 }, new[] { assignment.ResourceObjectId, assignment.ProjectObjectId, assignment.WBSObjectId });
+            ActivityStep step = steps.ReadActivitySteps(new ReadActivitySteps {
+                Field = new[] { ActivityStepFieldType.Name, ActivityStepFieldType.ProjectObjectId }, Filter = "ActivityObjectId = " + copy }).Single();
+            Assert.Equal("Inspect", step.Name);
+            Assert.Equal(1205, step.ProjectObjectId);
         }
 
         [Fact]

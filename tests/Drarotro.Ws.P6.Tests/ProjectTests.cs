@@ -1,4 +1,5 @@
 namespace Drarotro.Ws.P6.Tests {
+    using System;
     using System.Linq;
     using System.Web.Services.Protocols;
     using System.Xml.Linq;
@@ -34,7 +35,7 @@ namespace Drarotro.Ws.P6.Tests {
             }).SingleOrDefault();
         }
 
-        /// <summary>Stores an object the way its own service (not in this build) would, answering its ObjectId.</summary>
+        /// <summary>Stores an object the way its own service would, answering its ObjectId.</summary>
         int Add(string type, params object[] fields) {
             lock (Store.Lock) {
                 return int.Parse(Store.Add(type, new XElement(type, fields), XNamespace.None).Value);
@@ -75,6 +76,36 @@ namespace Drarotro.Ws.P6.Tests {
 
             Assert.True(service.DeleteProjects(new[] { ids[1] }).Return);
             Assert.Null(ReadProject(ids[1]));
+        }
+
+        [Fact]
+        public void KeepsTheExternalAttributeOfAProject() {
+            var service = standIn.Service<ProjectService>();
+            int id = service.CreateProjects(new[] { new Project { Id = "PRJ-EXT", external = true, externalSpecified = true } }).Single();
+            Func<Project> read = () => service.ReadProjects(new ReadProjects { Field = new[] { ProjectFieldType.Id }, Filter = "ObjectId = " + id }).Single();
+            Assert.True(read().external);
+            service.UpdateProjects(new[] { new Project { ObjectId = id, ObjectIdSpecified = true, external = false, externalSpecified = true } });
+            Assert.False(read().external);
+        }
+
+        [Fact]
+        public void CopyProjectBringsActivityNotesAndRisksAlong() {
+            int project = CreateProject("PRJ-COPY-NOTES", 601);
+            int activity = standIn.Service<ActivityService>().CreateActivities(new[] {
+                new Activity { Name = "copy-noted", ProjectObjectId = project, ProjectObjectIdSpecified = true } }).Single();
+            Add("ActivityNote", new XElement("ActivityObjectId", activity), new XElement("ProjectObjectId", project), new XElement("Note", "copy-activity-note"));
+            Add("Risk", new XElement("ProjectObjectId", project), new XElement("Name", "copy-risk"));
+
+            int copy = standIn.Service<ProjectService>().CopyProject(new CopyProject {
+                ObjectId = project, EPSObjectId = 602, CopyActivities = true, CopyActivitiesSpecified = true,
+                CopyActivityNotes = true, CopyActivityNotesSpecified = true, CopyRisks = true, CopyRisksSpecified = true,
+            }).ObjectId;
+            string copied = ActivitiesOf(copy, "copy-noted").Single().ToString();
+            lock (Store.Lock) {
+                XElement note = Store.All("ActivityNote").Single(n => Field(n, "ActivityObjectId") == copied);
+                Assert.Equal(new[] { "copy-activity-note", copy.ToString() }, new[] { Field(note, "Note"), Field(note, "ProjectObjectId") });
+                Assert.Equal("copy-risk", Field(Store.All("Risk").Single(k => Field(k, "ProjectObjectId") == copy.ToString()), "Name"));
+            }
         }
 
         [Fact]

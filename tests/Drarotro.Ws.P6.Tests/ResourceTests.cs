@@ -1,6 +1,7 @@
 namespace Drarotro.Ws.P6.Tests {
     using System;
     using System.Linq;
+    using System.Web.Services.Protocols;
     using Drarotro.Ws.P6.Activity;
     using Drarotro.Ws.P6.Resource;
     using Drarotro.Ws.P6.ResourceAccess;
@@ -52,6 +53,23 @@ namespace Drarotro.Ws.P6.Tests {
 
             Assert.True(service.DeleteResources(new DeleteResources { ObjectId = new[] { more[0] } }).Return);
             Assert.Empty(service.ReadResources(new ReadResources { Field = new[] { ResourceFieldType.Name }, Filter = "ObjectId = " + more[0] }));
+        }
+
+        [Fact]
+        public void DeletesResourcesWithAReplacementThatTakesOverTheirAssignments() {
+            var service = standIn.Service<ResourceService>();
+            int[] ids = service.CreateResources(new[] { new Resource { Id = "RW-OLD" }, new Resource { Id = "RW-NEW" } });
+            var assignments = standIn.Service<ResourceAssignmentService>();
+            int assignment = assignments.CreateResourceAssignments(new[] {
+                new ResourceAssignment { ActivityObjectId = FreshId(), ActivityObjectIdSpecified = true, ResourceObjectId = ids[0], ResourceObjectIdSpecified = true } })[0];
+            Func<int, DeleteResources> replacing = id => new DeleteResources {
+                DeleteWithReplacement = new[] { new DeleteResourcesDeleteWithReplacement { ObjectId = new[] { id }, ReplacementObjectId = ids[1] } } };
+            Assert.Throws<SoapException>(() => service.DeleteResources(replacing(FreshId())));
+
+            Assert.True(service.DeleteResources(replacing(ids[0])).Return);
+            Assert.Empty(service.ReadResources(new ReadResources { Field = new[] { ResourceFieldType.Id }, Filter = "ObjectId = " + ids[0] }));
+            Assert.Equal(ids[1], assignments.ReadResourceAssignments(new ReadResourceAssignments {
+                Field = new[] { ResourceAssignmentFieldType.ResourceObjectId }, Filter = "ObjectId = " + assignment }).Single().ResourceObjectId);
         }
 
         [Fact]

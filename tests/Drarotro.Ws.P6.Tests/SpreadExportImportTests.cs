@@ -2,6 +2,7 @@ namespace Drarotro.Ws.P6.Tests {
     using System;
     using System.Linq;
     using System.Text;
+    using System.Web.Services.Protocols;
     using System.Xml.Linq;
     using Drarotro.Ws.P6.Activity;
     using Drarotro.Ws.P6.CostAccount;
@@ -20,7 +21,7 @@ namespace Drarotro.Ws.P6.Tests {
             this.standIn = standIn;
         }
 
-        /// <summary>Puts an object of a service that isn't in this build into the stand-in's store; answers its ObjectId.</summary>
+        /// <summary>Puts an object straight into the stand-in's store; answers its ObjectId.</summary>
         int Seed(string type, params object[] fields) {
             lock (standIn.Server.Store.Lock) {
                 return (int)standIn.Server.Store.Add(type, new XElement(type, fields), XNamespace.None);
@@ -86,6 +87,33 @@ namespace Drarotro.Ws.P6.Tests {
                 },
             }).Return);
             Assert.Equal(new[] { 31.0, 10.0 }, spread.ReadResourceAssignmentSpread(read).Single().Period.Select(p => Math.Round(p.PlannedUnits, 6)));
+        }
+
+        [Fact]
+        public void AStoredWeekCountsOnlyTheDaysTheAssignmentCoversAndARefusedUpdateStoresNothing() {
+            int assignment = Seed("ResourceAssignment", new XElement("StartDate", "2024-03-04T08:00:00"),
+                new XElement("FinishDate", "2024-03-13T17:00:00"), new XElement("PlannedUnits", 100));
+            standIn.Seed("<FinancialPeriod><StartDate>2024-03-01</StartDate><EndDate>2024-03-31</EndDate></FinancialPeriod>");
+            var spread = standIn.Service<SpreadService>();
+            Func<SpreadPeriodType, DateTime[], UpdateResourceAssignmentSpread> update = (type, starts) => new UpdateResourceAssignmentSpread {
+                PeriodType = type,
+                ResourceAssignmentSpread = new[] {
+                    new UpdateResourceAssignmentSpreadResourceAssignmentSpread {
+                        ResourceAssignmentObjectId = assignment,
+                        Period = starts.Select(start => new UpdateResourceAssignmentSpreadResourceAssignmentSpreadPeriod {
+                            StartDate = start, PlannedUnits = 50, PlannedUnitsSpecified = true }).ToArray(),
+                    },
+                },
+            };
+            var read = new ReadResourceAssignmentSpread {
+                ResourceAssignmentObjectId = new[] { assignment }, PeriodType = SpreadPeriodType.Week, SpreadField = new[] { "PlannedUnits" },
+            };
+
+            Assert.True(spread.UpdateResourceAssignmentSpread(update(SpreadPeriodType.Week, new[] { new DateTime(2024, 3, 11) })).Return);
+            Assert.Equal(new[] { 70.0, 50.0 }, spread.ReadResourceAssignmentSpread(read).Single().Period.Select(p => Math.Round(p.PlannedUnits, 6)));
+
+            Assert.Throws<SoapException>(() => spread.UpdateResourceAssignmentSpread(update(SpreadPeriodType.FinancialPeriod, new[] { new DateTime(2024, 3, 4), new DateTime(2024, 6, 3) })));
+            Assert.Equal(new[] { 70.0, 50.0 }, spread.ReadResourceAssignmentSpread(read).Single().Period.Select(p => Math.Round(p.PlannedUnits, 6)));
         }
 
         [Fact]
