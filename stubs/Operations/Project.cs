@@ -26,30 +26,21 @@ namespace Drarotro.Ws.P6.Stub {
         /// <summary>A copy of the project with all it holds, recording the project it reflects as SourceProjectObjectId.</summary>
         XElement CopyProjectAsReflection(Request r) {
             string id = r.Value("ObjectId");
-            XElement reflection = AddCopy("Project", store.Get("Project", id), "SourceProjectObjectId", id);
-            string newId = Store.Value(reflection, "ObjectId");
-            CopyProjectContents(id, newId, flag => true);
-            return r.Response(new XElement(r.Name("ObjectId"), newId));
+            return r.Response(new XElement(r.Name("ObjectId"), CopyWithContents("Project", store.Get("Project", id), "SourceProjectObjectId", id, flag => true)));
         }
 
         /// <summary>A baseline copied from the project with all it holds, recording its original project.</summary>
         XElement CopyProjectAsBaseline(Request r) {
             string id = r.Value("ObjectId");
-            XElement baseline = AddCopy("BaselineProject", store.Get("Project", id), "OriginalProjectObjectId", id);
-            string newId = Store.Value(baseline, "ObjectId");
-            CopyProjectContents(id, newId, flag => true);
-            return r.Response(new XElement(r.Name("ObjectId"), newId));
+            return r.Response(new XElement(r.Name("ObjectId"), CopyWithContents("BaselineProject", store.Get("Project", id), "OriginalProjectObjectId", id, flag => true)));
         }
 
         /// <summary>A new baseline of the project (ObjectId) copied from the baseline BaselineObjectId.</summary>
         XElement CopyBaseline(Request r) {
             string projectId = r.Value("ObjectId");
             store.Get("Project", projectId);
-            string sourceId = r.Value("BaselineObjectId");
-            XElement baseline = AddCopy("BaselineProject", store.Get("BaselineProject", sourceId), "OriginalProjectObjectId", projectId);
-            string newId = Store.Value(baseline, "ObjectId");
-            CopyProjectContents(sourceId, newId, flag => true);
-            return r.Response(new XElement(r.Name("ObjectId"), newId));
+            XElement source = store.Get("BaselineProject", r.Value("BaselineObjectId"));
+            return r.Response(new XElement(r.Name("ObjectId"), CopyWithContents("BaselineProject", source, "OriginalProjectObjectId", projectId, flag => true)));
         }
 
         /// <summary>The original project becomes a baseline of the target project, keeping its ObjectId (and so all it holds).</summary>
@@ -111,13 +102,18 @@ namespace Drarotro.Ws.P6.Stub {
 
         /// <summary>Copies the project ObjectId under EPSObjectId, made a template or not where asked, with what the flags ask for.</summary>
         string CopyOfProject(Request r, bool? template) {
-            string id = r.Value("ObjectId");
-            XElement copy = AddCopy("Project", store.Get("Project", id), "ParentEPSObjectId", r.Value("EPSObjectId"));
+            string newId = CopyWithContents("Project", store.Get("Project", r.Value("ObjectId")), "ParentEPSObjectId", r.Value("EPSObjectId"), r.Flag);
             if (template != null) {
-                Store.Set(copy, "IsTemplate", template.Value ? "true" : "false");
+                Store.Set(store.Get("Project", newId), "IsTemplate", template.Value ? "true" : "false");
             }
-            string newId = Store.Value(copy, "ObjectId");
-            CopyProjectContents(id, newId, r.Flag);
+            return newId;
+        }
+
+        /// <summary>Stores a copy of the project (or baseline) source as the type given, with one field set, and copies
+        /// what the source holds as the flags ask (see CopyProjectContents); answers the copy's ObjectId.</summary>
+        string CopyWithContents(string type, XElement source, string field, string value, Func<string, bool> copies) {
+            string newId = Store.Value(AddCopy(type, source, field, value), "ObjectId");
+            CopyProjectContents(Store.Value(source, "ObjectId"), newId, copies);
             return newId;
         }
 
